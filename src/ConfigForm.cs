@@ -445,7 +445,7 @@ namespace WLPGFTPPlugin
                 pubUsernameTextBox.Text = ses.Username;
                 pubPasswordTextBox.Text = ses.Password;
             }
-            else
+            else if (pubSessionComboBox.SelectedIndex == pubSessionComboBox.Items.Count - 1)
             {
                 // Reached when the "Add FTP session..." entry is picked.
                 ShowSessionPanel(false);

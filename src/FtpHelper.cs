@@ -30,15 +30,11 @@ namespace WLPGFTPPlugin
             catch (WebException ex)
             {
                 FtpWebResponse response = ex.Response as FtpWebResponse;
-                if (response == null)
+                statusCode = (response == null) ? FtpStatusCode.Undefined : response.StatusCode;
+                // Where no server answered there is no status, and the error's message tells why
+                statusDesc = (statusCode == FtpStatusCode.Undefined) ? ex.Message : response.StatusDescription;
+                if (response != null)
                 {
-                    statusCode = FtpStatusCode.Undefined;
-                    statusDesc = ex.Message;
-                }
-                else
-                {
-                    statusCode = response.StatusCode;
-                    statusDesc = response.StatusDescription;
                     response.Close();
                 }
                 return false;
