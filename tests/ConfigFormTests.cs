@@ -109,6 +109,17 @@ public class ConfigFormTests
             f => Assert.True(Find<Panel>(f, "sesPanel").Visible),
             f => Click(f, "sesCancelButton"));
         Assert.False(XmlHelper.PersistHasSessions(persistXml));
+
+        // The next run, on the emptied document, opens the add panel and can save again
+        Run(new XmlDocument(), persistXml,
+            f =>
+            {
+                Type(f, "sesNameTextBox", "home");
+                Type(f, "sesHostTextBox", "ftp.example");
+                Click(f, "sesNextButton");
+            },
+            f => Click(f, "pubCancelButton"));
+        Assert.Equal(new[] { "home" }, Names(persistXml));
     }
 
     [Fact]
