@@ -9,7 +9,8 @@ namespace WLPGFTPPlugin
     {
         // The persisted information XML: <FTPSessions SelectedSession="..."><Session .../>...</FTPSessions>
         private static readonly string persistRootElement = "FTPSessions";
-        private static readonly string persistSessionsPath = "/*/Session";
+        private static readonly string persistSessionElement = "Session";
+        private static readonly string persistSessionsPath = "/*/" + persistSessionElement;
         private static readonly string selectedSessionAttribute = "SelectedSession";
 
         // The session info XML: <SessionInfo><FTPSession .../></SessionInfo>
@@ -61,7 +62,7 @@ namespace WLPGFTPPlugin
             XmlElement element = FindSession(doc, session.Name);
             if (element == null)
             {
-                element = doc.CreateElement("Session");
+                element = doc.CreateElement(persistSessionElement);
                 doc.DocumentElement.AppendChild(element);
             }
             WriteSession(element, session);
