@@ -19,6 +19,7 @@ namespace WLPGFTPPlugin
             {
                 components.Dispose();
             }
+            Application.ThreadException -= new System.Threading.ThreadExceptionEventHandler(ConfigForm_ThreadException);
             base.Dispose(disposing);
         }
 

@@ -45,21 +45,23 @@ namespace WLPGFTPPlugin
         // Gets the session info
         public static Boolean GetSessionInfo(IWin32Window parent, XmlDocument sessionXml, XmlDocument persistXml)
         {
-            ConfigForm configForm = new ConfigForm();
-            configForm.sessionXml = sessionXml;
-            configForm.persistXml = persistXml;
+            using (ConfigForm configForm = new ConfigForm())
+            {
+                configForm.sessionXml = sessionXml;
+                configForm.persistXml = persistXml;
 
-            // Returns true only when the publish button closed the form with OK. Cancel buttons
-            // and the thread-exception handler both yield false.
-            return (configForm.ShowDialog(parent) == DialogResult.OK);
+                // Returns true only when the publish button closed the form with OK. Cancel buttons
+                // and the thread-exception handler both yield false.
+                return (configForm.ShowDialog(parent) == DialogResult.OK);
+            }
         }
 
         // Private constructor, the form is shown through GetSessionInfo
         private ConfigForm()
         {
             // Subscribes to the application-wide ThreadException event, so any unhandled exception
-            // raised on the UI thread, including one from a button handler here, shows a message
-            // and cancels this dialog.
+            // raised on the UI thread while this dialog is open shows a message and cancels it.
+            // Dispose unsubscribes.
             Application.ThreadException += new System.Threading.ThreadExceptionEventHandler(ConfigForm_ThreadException);
             InitializeComponent();
         }
@@ -306,20 +308,23 @@ namespace WLPGFTPPlugin
                     return;
                 }
 
-                // Any exception thrown here is not caught in this method. The finally block still
-                // re-enables the button.
                 FtpStatusCode statusCode;
                 String statusDesc;
                 Boolean success = FtpHelper.FTPTest(ses, out statusCode, out statusDesc);
                 if (success)
                 {
-                    MessageBox.Show(sessionTestSuccess, sessionTestSuccessTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    MessageBox.Show(sessionTestSuccess, sessionTestSuccessTitle, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
                 else
                 {
                     MessageBox.Show(String.Format(sessionTestFailure, statusCode, statusDesc),
                         sessionTestFailureTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(String.Format(generalFailure, ex.Message),
+                    generalFailureTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally
             {

@@ -178,6 +178,11 @@ public class ConfigFormTests
             f => ClickLink(f, "pubEditLink"),
             f => Click(f, "sesCancelButton")));
         Assert.Equal("<SessionInfo />", sessionXml.OuterXml);
+
+        // After those closed dialogs, a UI-thread exception is reported once, by the open one
+        Assert.False(Run(sessionXml, persistXml,
+            f => Application.OnThreadException(new Exception("later")),
+            MessageBox("Unexpected error")));
     }
 
     [Fact]
@@ -201,9 +206,10 @@ public class ConfigFormTests
     [Fact]
     public void TestButtonErrors()
     {
-        // An empty host is refused before any connection; a port that is not a number reaches
-        // the thread-exception handler, which ends the dialog
-        bool result = Run(new XmlDocument(), new XmlDocument(),
+        // An empty host is refused before any connection; a port that is not a number is
+        // reported and the dialog stays
+        XmlDocument persistXml = new XmlDocument();
+        Run(new XmlDocument(), persistXml,
             f =>
             {
                 Type(f, "sesNameTextBox", "home");
@@ -214,10 +220,17 @@ public class ConfigFormTests
             {
                 Type(f, "sesHostTextBox", "127.0.0.1");
                 Type(f, "sesPortTextBox", "twenty-one");
-                ClickWithMouse(f, "sesTestButton");
+                Click(f, "sesTestButton");
             },
-            MessageBox("Unexpected error"));
-        Assert.False(result);
+            MessageBox("Unexpected error"),
+            f =>
+            {
+                Assert.Equal("home", Find<TextBox>(f, "sesNameTextBox").Text);
+                Type(f, "sesPortTextBox", "21");
+                Click(f, "sesNextButton");
+            },
+            f => Click(f, "pubCancelButton"));
+        Assert.Equal(new[] { "home" }, Names(persistXml));
     }
 
     private static IEnumerable<String> Names(XmlDocument persistXml)

@@ -1,8 +1,5 @@
 using System;
-using System.Diagnostics;
-using System.Drawing;
 using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
 using System.Xml;
 using WLPGFTPPlugin;
@@ -16,7 +13,6 @@ static class Dialog
         Int32 next = 0;
         Int32 waitedTicks = 0;
         Exception failure = null;
-        Form dialog = null;
         System.Windows.Forms.Timer timer = null;
         Action<Exception> fail = delegate (Exception ex)
         {
@@ -38,7 +34,6 @@ static class Dialog
             {
                 stepTimer.Dispose();
                 Form top = Application.OpenForms[Application.OpenForms.Count - 1];
-                dialog = dialog ?? top;
                 schedule();
                 try
                 {
@@ -58,7 +53,7 @@ static class Dialog
                     return;
                 }
                 // Waits for what the step acts on, or after the last step for the dialog to close
-                if (++waitedTicks == 50)
+                if (++waitedTicks >= 50)
                 {
                     fail(new TimeoutException("Waited too long on the dialog, at step " + next));
                 }
@@ -79,10 +74,6 @@ static class Dialog
         finally
         {
             timer.Dispose();
-            // On Windows a new ThreadException handler replaces the last one; Mono keeps them all,
-            // so the closed dialog's handler is taken out here.
-            Application.ThreadException -= (ThreadExceptionEventHandler)Delegate.CreateDelegate(
-                typeof(ThreadExceptionEventHandler), dialog, "ConfigForm_ThreadException");
         }
     }
 
@@ -99,15 +90,6 @@ static class Dialog
     public static void Click(Form form, String name)
     {
         Find<Button>(form, name).PerformClick();
-    }
-
-    // A click of the X server's pointer, handled by the message loop as a user's click is, so
-    // that what the handler throws reaches Application.ThreadException
-    public static void ClickWithMouse(Form form, String name)
-    {
-        Button button = Find<Button>(form, name);
-        Point centre = button.PointToScreen(new Point(button.Width / 2, button.Height / 2));
-        Process.Start("xdotool", String.Format("mousemove {0} {1} click 1", centre.X, centre.Y)).WaitForExit();
     }
 
     // A link label has no PerformClick, so its click is raised as the control raises it
