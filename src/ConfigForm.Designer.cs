@@ -52,7 +52,7 @@ namespace WLPGFTPPlugin
             this.pubUsernameTextBox = new System.Windows.Forms.TextBox();
             this.pubUsernameLabel = new WLPGFTPPlugin.ConfigForm.TransLabel();
             this.pubEditLink = new WLPGFTPPlugin.ConfigForm.TransLinkLabel();
-            this.pubTitleLink = new WLPGFTPPlugin.ConfigForm.TransLabel();
+            this.pubTitleLabel = new WLPGFTPPlugin.ConfigForm.TransLabel();
             this.pubRemoveLink = new WLPGFTPPlugin.ConfigForm.TransLinkLabel();
             this.pubSessionComboBox = new System.Windows.Forms.ComboBox();
             this.pubSessionLabel = new WLPGFTPPlugin.ConfigForm.TransLabel();
@@ -255,7 +255,7 @@ namespace WLPGFTPPlugin
             this.pubInfoPanel.Controls.Add(this.pubUsernameTextBox);
             this.pubInfoPanel.Controls.Add(this.pubUsernameLabel);
             this.pubInfoPanel.Controls.Add(this.pubEditLink);
-            this.pubInfoPanel.Controls.Add(this.pubTitleLink);
+            this.pubInfoPanel.Controls.Add(this.pubTitleLabel);
             this.pubInfoPanel.Controls.Add(this.pubRemoveLink);
             this.pubInfoPanel.Controls.Add(this.pubSessionComboBox);
             this.pubInfoPanel.Controls.Add(this.pubSessionLabel);
@@ -310,16 +310,16 @@ namespace WLPGFTPPlugin
             this.pubEditLink.Text = "Edit";
             this.pubEditLink.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.pubEditLink_LinkClicked);
             // 
-            // pubTitleLink
+            // pubTitleLabel
             // 
-            this.pubTitleLink.AutoSize = true;
-            this.pubTitleLink.Font = new System.Drawing.Font("Tahoma", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.pubTitleLink.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(51)))), ((int)(((byte)(153)))));
-            this.pubTitleLink.Location = new System.Drawing.Point(32, 20);
-            this.pubTitleLink.Name = "pubTitleLink";
-            this.pubTitleLink.Size = new System.Drawing.Size(100, 18);
-            this.pubTitleLink.TabIndex = 14;
-            this.pubTitleLink.Text = "Publish to FTP";
+            this.pubTitleLabel.AutoSize = true;
+            this.pubTitleLabel.Font = new System.Drawing.Font("Tahoma", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.pubTitleLabel.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(51)))), ((int)(((byte)(153)))));
+            this.pubTitleLabel.Location = new System.Drawing.Point(32, 20);
+            this.pubTitleLabel.Name = "pubTitleLabel";
+            this.pubTitleLabel.Size = new System.Drawing.Size(100, 18);
+            this.pubTitleLabel.TabIndex = 14;
+            this.pubTitleLabel.Text = "Publish to FTP";
             // 
             // pubRemoveLink
             // 
@@ -626,7 +626,7 @@ namespace WLPGFTPPlugin
         private TransLabel priTitleLabel;
         private TransLabel sesWarningLabel;
         private TransLabel sesTitleLabel;
-        private TransLabel pubTitleLink;
+        private TransLabel pubTitleLabel;
         private TextBox sesNameTextBox;
         private TransLabel sesNameLabel;
         private Button sesTestButton;
