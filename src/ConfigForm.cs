@@ -359,9 +359,9 @@ namespace WLPGFTPPlugin
             pubSessionComboBox.Items.Clear();
 
             // Populate sessions
-            List<Session> sesses;
-            XmlHelper.PersistLoadSessions(persistXml, out sesses);
-            foreach (Session ses in sesses)
+            List<Session> sessions;
+            XmlHelper.PersistLoadSessions(persistXml, out sessions);
+            foreach (Session ses in sessions)
             {
                 pubSessionComboBox.Items.Add(ses);
             }
