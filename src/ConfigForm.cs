@@ -278,8 +278,6 @@ namespace WLPGFTPPlugin
 
                 // Initialize the publish panel
                 ShowPublishPanel();
-
-                ses = pubSessionComboBox.SelectedItem as Session;
             }
             catch (Exception ex)
             {
